@@ -64,7 +64,7 @@ namespace FilesRename
 			for (int Idx = 0; Idx < FSInfoArray.Length; ++Idx) {
 				FileSystemInfo fsInfo = FSInfoArray[Idx];
 				if (fsInfo is FileInfo) {
-					if (fsInfo.Attributes == FileAttributes.Archive) {
+					if (fsInfo.Attributes == FileAttributes.Archive || fsInfo.Attributes == FileAttributes.Normal) {
 						++i;
 					}
 				}
@@ -147,7 +147,7 @@ namespace FilesRename
 			for (int Idx = 0; Idx < FSInfoArray.Length; ++Idx) {
 				FileSystemInfo fsInfo = FSInfoArray[Idx];
 				if (fsInfo is FileInfo) {
-					if (fsInfo.Attributes == FileAttributes.Archive) {
+					if (fsInfo.Attributes == FileAttributes.Archive || fsInfo.Attributes == FileAttributes.Normal) {
 						try {
 							newFullName = "";
 							t = "";
