@@ -14,10 +14,10 @@ namespace FilesRename
 
 		private void Button3_Click(object sender, System.EventArgs e)
 		{
-			i = 0;
 			DirectoryInfo rootsDir = default(DirectoryInfo);
 			FileSystemInfo[] fsInfos = null;
-			if (FolderBrowserDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
+			if (FolderBrowserDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK && FolderBrowserDialog1.SelectedPath != "") {
+				i = 0;
 				TextBox2.Text = FolderBrowserDialog1.SelectedPath;
 				rootsDir = new DirectoryInfo(FolderBrowserDialog1.SelectedPath);
 				filedirString = FolderBrowserDialog1.SelectedPath.ToString();
@@ -64,7 +64,7 @@ namespace FilesRename
 			for (int Idx = 0; Idx < FSInfoArray.Length; ++Idx) {
 				FileSystemInfo fsInfo = FSInfoArray[Idx];
 				if (fsInfo is FileInfo) {
-					if (fsInfo.Attributes == FileAttributes.Archive || fsInfo.Attributes == FileAttributes.Normal) {
+					if ((fsInfo.Attributes & (FileAttributes.Hidden | FileAttributes.System)) == 0) {
 						++i;
 					}
 				}
@@ -142,12 +142,18 @@ namespace FilesRename
 			String newFullName = null;
 			newFullName = "";
 			CountNumber = 0;
-			CountNumber = Conversions.ToInteger(TextBox1.Text);
+			try {
+				CountNumber = Conversions.ToInteger(TextBox1.Text);
+			} catch (Exception) {
+				Interaction.MsgBox("请输入起始编号！", MsgBoxStyle.OkOnly);
+				ProgressBar1.Value = 0;
+				return;
+			}
 			FileSystemInfo[] FSInfoArray = fsInfos;
 			for (int Idx = 0; Idx < FSInfoArray.Length; ++Idx) {
 				FileSystemInfo fsInfo = FSInfoArray[Idx];
 				if (fsInfo is FileInfo) {
-					if (fsInfo.Attributes == FileAttributes.Archive || fsInfo.Attributes == FileAttributes.Normal) {
+					if ((fsInfo.Attributes & (FileAttributes.Hidden | FileAttributes.System)) == 0) {
 						try {
 							newFullName = "";
 							t = "";

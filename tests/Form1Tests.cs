@@ -37,8 +37,11 @@ public class Form1Tests : IDisposable
 			}
 		};
 		timer.Start();
-		action();
-		timer.Dispose();
+		try {
+			action();
+		} finally {
+			timer.Dispose();
+		}
 		return answered;
 	}
 
@@ -80,7 +83,7 @@ public class Form1Tests : IDisposable
 		new FileInfo(Path.Combine(folder, "readonly.jpg")).IsReadOnly = true;
 		ChooseFolder(folder);
 		Assert.Equal(folder, form.TextBox2.Text);
-		Assert.Equal("一共：3文件", form.Label4.Text);
+		Assert.Equal("一共：4文件", form.Label4.Text);
 		Assert.True(form.Button1.Enabled);
 
 		ChooseFolder(Directory.CreateDirectory(Path.Combine(folder, "empty")).FullName);
@@ -140,14 +143,24 @@ public class Form1Tests : IDisposable
 		Assert.Equal(1, AnswerDialogs(form.Button1.PerformClick));
 		Assert.Equal("a.jpg", Content("a.jpg"));
 		Assert.True(form.Button1.Enabled);
+
+		form.TextBox1.Text = "abc";
+		Assert.Equal(1, AnswerDialogs(form.Button1.PerformClick));
+		Assert.Equal("a.jpg", Content("a.jpg"));
+		Assert.True(form.Button1.Enabled);
+		Assert.Equal(0, form.ProgressBar1.Value);
 	}
 
 	[Fact]
 	public void RenameNumbersFilesFromStart()
 	{
 		MakeFiles("a.jpg", "b.png", "c.txt");
+		new FileInfo(Path.Combine(folder, "b.png")).IsReadOnly = true;
 		FileInfo[] listed = new DirectoryInfo(folder).GetFiles("*.*");
 		ChooseFolder(folder);
+		// OK with no folder chosen, which Mono's dialog allows, is taken as a cancel: the count stands.
+		ChooseFolder("");
+		Assert.Equal("一共：3文件", form.Label4.Text);
 		form.TextBox1.Text = "8";
 		Assert.Equal(1, AnswerDialogs(form.Button1.PerformClick));
 		Assert.Equal(listed[0].Name, Content("08" + listed[0].Extension));
@@ -161,17 +174,16 @@ public class Form1Tests : IDisposable
 	[Fact]
 	public void RenameWithPrefixPassesOverExistingName()
 	{
-		MakeFiles("a.jpg", "b.jpg", "c.jpg", "p09.jpg");
-		new FileInfo(Path.Combine(folder, "p09.jpg")).IsReadOnly = true;
-		FileInfo[] listed = Array.FindAll(new DirectoryInfo(folder).GetFiles("*.*"), file => !file.IsReadOnly);
+		MakeFiles("a.jpg", "b.jpg", "p08.jpg");
+		FileInfo[] listed = new DirectoryInfo(folder).GetFiles("*.*");
 		ChooseFolder(folder);
 		form.RadioButton2.PerformClick();
 		form.TextBox3.Text = "p";
 		form.TextBox1.Text = "8";
 		Assert.Equal(1, AnswerDialogs(form.Button1.PerformClick));
-		Assert.Equal(listed[0].Name, Content("p08.jpg"));
-		Assert.Equal("p09.jpg", Content("p09.jpg"));
-		Assert.Equal(listed[1].Name, Content(listed[1].Name));
+		// p08.jpg is still there when the first listed file comes up, so that file keeps its name.
+		Assert.Equal(listed[0].Name, Content(listed[0].Name));
+		Assert.Equal(listed[1].Name, Content("p09.jpg"));
 		Assert.Equal(listed[2].Name, Content("p10.jpg"));
 	}
 
