@@ -331,7 +331,7 @@ namespace FilesRename
 			//您可以使用 Windows 窗体设计器修改此过程。
 			//不要使用代码编辑器修改它。
 			searchString = "*.*";
-			i = 0;
+			fileCount = 0;
 			filedirString = "";
 			InitializeComponent();
 		}

@@ -9,7 +9,7 @@ namespace FilesRename
 	public partial class Form1 : Form
 	{
 		private string searchString;
-		private long i;
+		private long fileCount;
 		private string filedirString;
 
 		private void Button3_Click(object sender, System.EventArgs e)
@@ -17,7 +17,7 @@ namespace FilesRename
 			DirectoryInfo rootsDir = default(DirectoryInfo);
 			FileSystemInfo[] fsInfos = null;
 			if (FolderBrowserDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK && FolderBrowserDialog1.SelectedPath != "") {
-				i = 0;
+				fileCount = 0;
 				TextBox2.Text = FolderBrowserDialog1.SelectedPath;
 				rootsDir = new DirectoryInfo(FolderBrowserDialog1.SelectedPath);
 				filedirString = FolderBrowserDialog1.SelectedPath.ToString();
@@ -25,12 +25,12 @@ namespace FilesRename
 					GetFilesPostfixInComboBox();
 				fsInfos = rootsDir.GetFileSystemInfos(searchString);
 				ListDirectoriesAndFiles(fsInfos, searchString);
-				if (i > 0) {
+				if (fileCount > 0) {
 					Button1.Enabled = true;
 				} else {
 					Button1.Enabled = false;
 				}
-				Label4.Text = "一共：" + i.ToString() + "文件";
+				Label4.Text = "一共：" + fileCount.ToString() + "文件";
 			}
 		}
 
@@ -65,7 +65,7 @@ namespace FilesRename
 				FileSystemInfo fsInfo = FSInfoArray[Idx];
 				if (fsInfo is FileInfo) {
 					if ((fsInfo.Attributes & (FileAttributes.Hidden | FileAttributes.System)) == 0) {
-						++i;
+						++fileCount;
 					}
 				}
 			}
@@ -106,7 +106,7 @@ namespace FilesRename
 			if (string.IsNullOrEmpty(filedirString)) {
 				return;
 			}
-			i = 0;
+			fileCount = 0;
 			DirectoryInfo rootsDir = new DirectoryInfo(filedirString);
 			FileSystemInfo[] fsInfos = null;
 			if (ComboBox1.Text != null) {
@@ -114,12 +114,12 @@ namespace FilesRename
 			}
 			fsInfos = rootsDir.GetFileSystemInfos(searchString);
 			ListDirectoriesAndFiles(fsInfos, searchString);
-			if (i > 0) {
+			if (fileCount > 0) {
 				Button1.Enabled = true;
 			} else {
 				Button1.Enabled = false;
 			}
-			Label4.Text = "一共：" + i.ToString() + "文件";
+			Label4.Text = "一共：" + fileCount.ToString() + "文件";
 		}
 		private void ComboBox1_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
@@ -127,12 +127,12 @@ namespace FilesRename
 		}
 		public void ProgressRenameFiles()
 		{
-			ProgressBar1.Maximum = ((int)i);
+			ProgressBar1.Maximum = ((int)fileCount);
 			ProgressBar1.Value = 1;
 			ProgressBar1.Step = 1;
 			DirectoryInfo rootsDir = new DirectoryInfo(filedirString);
-			string newName = "";
-			string t = "";
+			string folderPath = "";
+			string newFileName = "";
 			int CountNumber = 0;
 			FileSystemInfo[] fsInfos = null;
 			if (ComboBox1.Text != null) {
@@ -156,16 +156,16 @@ namespace FilesRename
 					if ((fsInfo.Attributes & (FileAttributes.Hidden | FileAttributes.System)) == 0) {
 						try {
 							newFullName = "";
-							t = "";
+							newFileName = "";
 							FileInfo inFi = new FileInfo(fsInfo.FullName);
 							if (RadioButton2.Checked) {
-								t = TextBox3.Text + ((CountNumber < 10) ? ("0" + CountNumber.ToString()) : (CountNumber.ToString())) + fsInfo.Extension;
+								newFileName = TextBox3.Text + ((CountNumber < 10) ? ("0" + CountNumber.ToString()) : (CountNumber.ToString())) + fsInfo.Extension;
 							} else {
-								t = ((CountNumber < 10) ? ("0" + CountNumber.ToString()) : (CountNumber.ToString())) + fsInfo.Extension;
+								newFileName = ((CountNumber < 10) ? ("0" + CountNumber.ToString()) : (CountNumber.ToString())) + fsInfo.Extension;
 							}
-							newName = fsInfo.FullName.Substring(0, fsInfo.FullName.Length - fsInfo.Name.Length);
+							folderPath = fsInfo.FullName.Substring(0, fsInfo.FullName.Length - fsInfo.Name.Length);
 
-							newFullName = newName + t;
+							newFullName = folderPath + newFileName;
 							FileInfo isReFi = new FileInfo(newFullName);
 							if (isReFi.Exists) {
 								ProgressBar1.PerformStep();
