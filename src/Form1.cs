@@ -20,7 +20,7 @@ namespace FilesRename
 				fileCount = 0;
 				TextBox2.Text = FolderBrowserDialog1.SelectedPath;
 				rootsDir = new DirectoryInfo(FolderBrowserDialog1.SelectedPath);
-				filedirString = FolderBrowserDialog1.SelectedPath.ToString();
+				filedirString = FolderBrowserDialog1.SelectedPath;
 				if (ComboBox1.Text != null)
 					GetFilesPostfixInComboBox();
 				fsInfos = rootsDir.GetFileSystemInfos(searchString);
@@ -60,9 +60,8 @@ namespace FilesRename
 			if (SearchString == null || SearchString.Length == 0) {
 				throw new ArgumentNullException("SearchString");
 			}
-			System.IO.FileSystemInfo[] FSInfoArray = FSInfo;
-			for (int Idx = 0; Idx < FSInfoArray.Length; ++Idx) {
-				FileSystemInfo fsInfo = FSInfoArray[Idx];
+			for (int Idx = 0; Idx < FSInfo.Length; ++Idx) {
+				FileSystemInfo fsInfo = FSInfo[Idx];
 				if (fsInfo is FileInfo) {
 					if ((fsInfo.Attributes & (FileAttributes.Hidden | FileAttributes.System)) == 0) {
 						++fileCount;
@@ -139,9 +138,7 @@ namespace FilesRename
 				GetFilesPostfixInComboBox();
 			}
 			fsInfos = rootsDir.GetFileSystemInfos(searchString);
-			String newFullName = null;
-			newFullName = "";
-			CountNumber = 0;
+			String newFullName = "";
 			try {
 				CountNumber = Conversions.ToInteger(TextBox1.Text);
 			} catch (Exception) {
@@ -149,9 +146,8 @@ namespace FilesRename
 				ProgressBar1.Value = 0;
 				return;
 			}
-			FileSystemInfo[] FSInfoArray = fsInfos;
-			for (int Idx = 0; Idx < FSInfoArray.Length; ++Idx) {
-				FileSystemInfo fsInfo = FSInfoArray[Idx];
+			for (int Idx = 0; Idx < fsInfos.Length; ++Idx) {
+				FileSystemInfo fsInfo = fsInfos[Idx];
 				if (fsInfo is FileInfo) {
 					if ((fsInfo.Attributes & (FileAttributes.Hidden | FileAttributes.System)) == 0) {
 						try {
@@ -178,8 +174,7 @@ namespace FilesRename
 
 						} catch (Exception ex) {
 							ProjectData.SetProjectError(ex);
-							Exception e = ex;
-							Interaction.MsgBox(e, MsgBoxStyle.OkOnly);
+							Interaction.MsgBox(ex, MsgBoxStyle.OkOnly);
 							ProjectData.ClearProjectError();
 						}
 					}
