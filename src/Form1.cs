@@ -173,9 +173,7 @@ namespace FilesRename
 							}
 
 						} catch (Exception ex) {
-							ProjectData.SetProjectError(ex);
 							Interaction.MsgBox(ex, MsgBoxStyle.OkOnly);
-							ProjectData.ClearProjectError();
 						}
 					}
 				}

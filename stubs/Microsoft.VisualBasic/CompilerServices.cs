@@ -12,19 +12,6 @@ namespace Microsoft.VisualBasic.CompilerServices
 
 	public static class ProjectData
 	{
-		[ThreadStatic]
-		private static Exception projectError;
-
-		public static void SetProjectError(Exception ex)
-		{
-			projectError = ex;
-		}
-
-		public static void ClearProjectError()
-		{
-			projectError = null;
-		}
-
 		public static void EndApp()
 		{
 			Environment.Exit(0);
